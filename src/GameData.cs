@@ -1,0 +1,6 @@
+public class GameData
+{
+    public static GameData Instance = new GameData();
+
+    public bool IsPause;
+}

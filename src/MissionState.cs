@@ -1,0 +1,6 @@
+public class MissionState
+{
+    public static MissionState Instance = new MissionState();
+
+    public bool IsHalfMission;
+}
